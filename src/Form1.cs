@@ -8,6 +8,7 @@ public partial class Form1
     {
         using var ctx = new EscolaEntities1();
         var lista = ctx.Pessoa.Select(p => p).ToList();
+        lstPessoa.Items.Clear();
 
         foreach (var item in lista)
             lstPessoa.Items.Add(item.nome + "-" + item.email);
@@ -17,6 +18,7 @@ public partial class Form1
     {
         using var ctx = new EscolaEntities1();
         var professores = ctx.Pessoa.OfType<Professor>().Select(p => p).ToList();
+        lstProfessor.Items.Clear();
 
         foreach (var item in professores)
             lstProfessor.Items.Add(item.nome + "-" + item.email + "=>" + item.salario);
@@ -26,6 +28,7 @@ public partial class Form1
     {
         using var ctx = new EscolaEntities1();
         var supervisores = ctx.Pessoa.OfType<Supervisor>().Select(p => p).ToList();
+        lstSupervisor.Items.Clear();
 
         foreach (var item in supervisores)
             lstSupervisor.Items.Add(item.nome + "-" + item.email + "=>" + item.turno);
@@ -35,6 +38,7 @@ public partial class Form1
     {
         using var ctx = new EscolaEntities1();
         var alunos = ctx.Pessoa.OfType<Aluno>().Select(p => p).ToList();
+        lstAluno.Items.Clear();
 
         foreach (var item in alunos)
             lstAluno.Items.Add(item.nome + "-" + item.email + "=>" + item.nota + "," + item.curso);
@@ -44,6 +48,7 @@ public partial class Form1
     {
         using var ctx = new EscolaEntities1();
         var estagiarios = ctx.Pessoa.OfType<Estagiario>().Select(p => p).ToList();
+        lstEstagiario.Items.Clear();
 
         foreach (var item in estagiarios)
             lstEstagiario.Items.Add(item.nome + "-" + item.email + "=>" + item.curso + "," + item.creditos);
@@ -53,6 +58,11 @@ public partial class Form1
     {
         using var ctx = new EscolaEntities1();
         var lista = ctx.Pessoa.Select(p => p).ToList();
+        lstPessoa.Items.Clear();
+        lstProfessor.Items.Clear();
+        lstSupervisor.Items.Clear();
+        lstAluno.Items.Clear();
+        lstEstagiario.Items.Clear();
 
         foreach (var item in lista)
             lstPessoa.Items.Add(item.nome + "-" + item.email);
