@@ -7,7 +7,7 @@ public partial class Form1
     private void Button1_Click(object sender, EventArgs e)
     {
         using var ctx = new EscolaEntities1();
-        var lista = ctx.Pessoa.Select(p => p).ToList();
+        var lista = ctx.Pessoa.ToList();
         lstPessoa.Items.Clear();
 
         foreach (var item in lista)
@@ -17,7 +17,7 @@ public partial class Form1
     private void Button2_Click(object sender, EventArgs e)
     {
         using var ctx = new EscolaEntities1();
-        var professores = ctx.Pessoa.OfType<Professor>().Select(p => p).ToList();
+        var professores = ctx.Pessoa.OfType<Professor>().ToList();
         lstProfessor.Items.Clear();
 
         foreach (var item in professores)
@@ -27,7 +27,7 @@ public partial class Form1
     private void Button3_Click(object sender, EventArgs e)
     {
         using var ctx = new EscolaEntities1();
-        var supervisores = ctx.Pessoa.OfType<Supervisor>().Select(p => p).ToList();
+        var supervisores = ctx.Pessoa.OfType<Supervisor>().ToList();
         lstSupervisor.Items.Clear();
 
         foreach (var item in supervisores)
@@ -37,7 +37,7 @@ public partial class Form1
     private void Button4_Click(object sender, EventArgs e)
     {
         using var ctx = new EscolaEntities1();
-        var alunos = ctx.Pessoa.OfType<Aluno>().Select(p => p).ToList();
+        var alunos = ctx.Pessoa.OfType<Aluno>().ToList();
         lstAluno.Items.Clear();
 
         foreach (var item in alunos)
@@ -47,7 +47,7 @@ public partial class Form1
     private void Button5_Click(object sender, EventArgs e)
     {
         using var ctx = new EscolaEntities1();
-        var estagiarios = ctx.Pessoa.OfType<Estagiario>().Select(p => p).ToList();
+        var estagiarios = ctx.Pessoa.OfType<Estagiario>().ToList();
         lstEstagiario.Items.Clear();
 
         foreach (var item in estagiarios)
@@ -57,7 +57,7 @@ public partial class Form1
     private void Button6_Click(object sender, EventArgs e)
     {
         using var ctx = new EscolaEntities1();
-        var lista = ctx.Pessoa.Select(p => p).ToList();
+        var lista = ctx.Pessoa.ToList();
         lstPessoa.Items.Clear();
         lstProfessor.Items.Clear();
         lstSupervisor.Items.Clear();
